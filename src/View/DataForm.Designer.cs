@@ -169,6 +169,7 @@ namespace EvnoVan.View
             this.elementColumnComboBox.Name = "elementColumnComboBox";
             this.elementColumnComboBox.Size = new System.Drawing.Size(209, 21);
             this.elementColumnComboBox.TabIndex = 0;
+            this.elementColumnComboBox.ValueMember = "Name";
             this.elementColumnComboBox.SelectedIndexChanged += new System.EventHandler(this.elementColumnComboBox_SelectedIndexChanged);
             // 
             // columnsBindingSource

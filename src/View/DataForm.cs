@@ -47,6 +47,8 @@ namespace EvnoVan.View
             clusterMethodComboBox.SelectedIndexChanged += new EventHandler(clusterMethodComboBox_SelectedIndexChanged);
 
             sourcesBindingSource.DataSource = this.project.Sources;
+            // Under Mono the combo loses the first selection when it fills its items.
+            dataSheetsComboBox.SelectedIndex = sourcesBindingSource.Position;
 
             columnsChkListBox.ItemCheck += new ItemCheckEventHandler(columnsChkListBox_ItemCheck);
         }
@@ -86,8 +88,9 @@ namespace EvnoVan.View
 
         private void sourcesBindingSource_PositionChanged(object sender, EventArgs e)
         {
-            // Current is null when the project has no sources or the list is being rebound.
-            if(sourcesBindingSource.Current == null) return;
+            // Current is null when the project has no sources or the list is being rebound; Mono
+            // throws from Current instead while the position is still -1.
+            if(sourcesBindingSource.Position < 0 || sourcesBindingSource.Current == null) return;
 
             Cursor.Current = Cursors.WaitCursor;
 
@@ -108,6 +111,9 @@ namespace EvnoVan.View
                 // into WorkColumns.
                 for (int i = 0; i < ds.Columns.Length; i++)
                     columnsChkListBox.SetItemChecked(i, ds.WorkColumns[i]);
+
+                // Mono does not follow the designer's DataMember "Columns" of sourcesBindingSource.
+                columnsBindingSource.DataSource = ds.Columns;
             }
             catch { }
             finally
@@ -133,8 +139,9 @@ namespace EvnoVan.View
         private void elementColumnComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Assumes the combo and the checked list share the same column order, so the combo
-            // index is also the list index of that column.
-            if (elementColumnComboBox.SelectedIndex >= 0)
+            // index is also the list index of that column. Under Mono the combo can change before
+            // the checked list is filled.
+            if (elementColumnComboBox.SelectedIndex >= 0 && elementColumnComboBox.SelectedIndex < columnsChkListBox.Items.Count)
                 columnsChkListBox.SetItemChecked(elementColumnComboBox.SelectedIndex, false);
         }
 
