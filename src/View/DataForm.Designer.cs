@@ -252,7 +252,6 @@ namespace EvnoVan.View
             this.clustersNumericUpDown.Name = "clustersNumericUpDown";
             this.clustersNumericUpDown.Size = new System.Drawing.Size(49, 20);
             this.clustersNumericUpDown.TabIndex = 8;
-            this.clustersNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.clustersNumericUpDown.Value = new decimal(new int[] {
             3,
             0,

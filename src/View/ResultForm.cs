@@ -24,6 +24,8 @@ namespace EvnoVan.View
             this.result = result;
             this.collectDataGrid.DataSource = result.CollectedData;
             this.distanceMatrixDataGridView.DataSource = result.DistanceMatrix;
+            // Mono narrows the columns when the tab is first shown; size them to the values again.
+            this.distanceMatrixDataGridView.VisibleChanged += (sender, e) => this.distanceMatrixDataGridView.AutoResizeColumns();
 
             // A null RootNode drops the dendrogram tab, so the save button on it is only reachable
             // when a dendrogram image exists.
