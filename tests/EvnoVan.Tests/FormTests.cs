@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using EvnoVan.View;
@@ -58,6 +59,41 @@ namespace EvnoVan.Tests
         }
 
         [Fact]
+        public void SplashClosesItself()
+        {
+            using (var splash = new SplashForm())
+                Assert.Equal(DialogResult.Cancel, splash.ShowDialog());
+        }
+
+        [Fact]
+        public void CloseEndsTheMainWindow()
+        {
+            MenuItem(0, 1).PerformClick();
+            Assert.True(main.IsDisposed);
+        }
+
+        // Under Mono, Help.ShowHelp starts MONO_HELP_VIEWER with the page: touch marks the page opened.
+        [Fact]
+        public void HelpContentOpensThePageOfTheCurrentLanguage()
+        {
+            MenuItem(2, 0).PerformClick();
+            string page = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Help", "en-US.html");
+            var old = new DateTime(2000, 1, 1);
+            File.SetLastWriteTime(page, old);
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "touch");
+
+            // A message box instead of the page would hang the test: close it so the test fails.
+            var closeDialogs = new Timer { Interval = 5000, Enabled = true };
+            closeDialogs.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+            MenuItem(3, 0).PerformClick();
+            closeDialogs.Dispose();
+            for (int i = 0; i < 50 && File.GetLastWriteTime(page) == old; i++)
+                System.Threading.Thread.Sleep(100);
+
+            Assert.NotEqual(old, File.GetLastWriteTime(page));
+        }
+
+        [Fact]
         public void UnsupportedLanguageIsIgnored()
         {
             Config.CurrentLanguage = "en-US";
@@ -93,8 +129,11 @@ namespace EvnoVan.Tests
             Assert.False(columns.GetItemChecked(0));
             Assert.True(columns.GetItemChecked(1));
 
-            // Choosing X as the case column takes it out of the work variables.
+            // Choosing X as the case column takes it out of the work variables for good.
             Find<ComboBox>(data, "elementColumnComboBox").SelectedIndex = 1;
+            data.ValidateChildren();
+            Assert.False(columns.GetItemChecked(1));
+            columns.SetItemChecked(1, true);
             Assert.False(columns.GetItemChecked(1));
 
             columns.SetItemChecked(2, true);
