@@ -114,8 +114,16 @@ namespace EvnoVan.View
 
                 // Mono does not follow the designer's DataMember "Columns" of sourcesBindingSource.
                 columnsBindingSource.DataSource = ds.Columns;
+                beginAnalyseButton.Enabled = true;
             }
-            catch { }
+            catch (Exception)
+            {
+                // Clear what the last sheet left, so no analysis runs on settings that are not shown.
+                infoDataGrid.DataSource = null;
+                columnsChkListBox.Items.Clear();
+                beginAnalyseButton.Enabled = false;
+                MessageBox.Show(Language.DataForm_ErrorOnLoadData, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 Cursor.Current = Cursors.Default;
@@ -168,7 +176,7 @@ namespace EvnoVan.View
                 res = project.Calcule(method, dataSheetsComboBox.SelectedIndex, (CultureInfo)cultureInfosBindingSource.Current);
 
             // Muda nome do resultado para mostrar na tela
-            res.Name = "[" + project.Name + "] - " + method.ToString() + " - " + DateTime.Now.ToString("dd-MM-yyyy hh:mm:ss");
+            res.Name = "[" + project.Name + "] - " + method.ToString() + " - " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
 
             // Cria form com resulta
             new ResultForm(res) { MdiParent = this.MdiParent }.Show();

@@ -70,7 +70,12 @@ namespace EvnoVan.View
                     this.clustersDataGridView.DataSource = result.Clusters;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // With no image the dendrogram tab has nothing to show or save.
+                this.tabControl1.TabPages.Remove(this.dendogramTabPage);
+                MessageBox.Show(ex.Message, Language.ResultForm_Error, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+            }
             finally { Cursor.Current = Cursors.Default; }
         }
 
