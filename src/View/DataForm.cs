@@ -30,7 +30,7 @@ namespace EvnoVan.View
             Array.Sort(culturesList, new CultureInfoComparer());
 
             // Select index on actual culture
-            int index = Array.FindIndex(culturesList, ci1 => ci1.Name == CultureInfo.CurrentCulture.Name);
+            int index = Array.FindIndex(culturesList, culture => culture.Name == CultureInfo.CurrentCulture.Name);
 
             cultureInfosBindingSource.DataSource = culturesList;
             // If the current culture is not in the list, FindIndex gives -1.
@@ -162,12 +162,12 @@ namespace EvnoVan.View
 
             #region Prepara Configuração para Análise
 
-            string methodface = clusterMethodComboBox.SelectedItem.ToString();
-            methodface = (methodface.Replace('-', ' ')).Replace(" ", "");
+            string methodName = clusterMethodComboBox.SelectedItem.ToString();
+            methodName = methodName.Replace('-', ' ').Replace(" ", "");
             // The display text becomes the enum name by dropping '-' and spaces, case-insensitive:
             // "K-Means" gives "KMeans", "Single Linkage" gives "SingleLinkage". Renaming an item
             // in the list without a matching ClusterMethod member makes Enum.Parse throw here.
-            ClusterMethod method = (ClusterMethod)Enum.Parse(typeof(ClusterMethod), methodface, true);
+            ClusterMethod method = (ClusterMethod)Enum.Parse(typeof(ClusterMethod), methodName, true);
             AnalysisResult res = null;
             // Necessita Tratamento Diferenciado devido a distancia que é necessita K como variavel
             if (method == ClusterMethod.KMeans)
